@@ -1,0 +1,39 @@
+using BRITEREX.GlobalContext;
+using BRITEREX.Service;
+using HSUCF.Communication;
+
+namespace BRITEREX.Service.BCOpen
+{		
+    /// <summary>
+    /// @function:资金信息查询
+    /// @serviceId:1912201
+    /// @date:2016/06/22 18:17:30
+    /// </summary>
+    public class LS_合作开发财务管理_资金信息查询 : LogicServiceBase<LSINPUT_合作开发财务管理_资金信息查询, LSOUTPUT_合作开发财务管理_资金信息查询>
+    {
+    
+        /// <summary>
+        /// Info binds this wrapper to function 1912201 in the BC_OPEN subsystem. Input and output
+        /// are both packed, with a 60-second timeout.
+        /// </summary>
+        public LS_合作开发财务管理_资金信息查询()
+        {
+            this.Info.FunctionId = 1912201;
+            this.Info.Name = "合作开发财务管理_资金信息查询";
+            this.Info.SubSystem = SubSystem.BC_OPEN;
+			this.Info.InputParamMode = ParamMode.MODE_PACKED;
+			this.Info.OutputParamMode = ParamMode.MODE_PACKED;
+			this.Info.TimeoutSeconds = 60;
+        }
+    
+    
+    	/// <summary>
+		/// 功能调用入口
+    	/// </summary>
+		public LSOUTPUT_合作开发财务管理_资金信息查询 Call(LSINPUT_合作开发财务管理_资金信息查询 input, int companyId = -1)
+		{
+			// Only the first result row is returned to the caller.
+			return this.CallService(input, companyId)[0];
+		}
+    }
+}
