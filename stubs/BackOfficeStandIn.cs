@@ -68,6 +68,11 @@ namespace BackOffice
             };
         }
 
+        private Account Find(int capitalAccountId)
+        {
+            return _book.FirstOrDefault(a => a.CapitalAccountId == capitalAccountId);
+        }
+
         // 资金调整
         private byte[] Adjust(T2UnPacker row)
         {
@@ -122,7 +127,7 @@ namespace BackOffice
         // 银证转账: '1' moves money from the bank into cash, '2' from available cash to the bank.
         private byte[] Transfer(T2UnPacker row)
         {
-            Account account = _book.FirstOrDefault(a => a.CapitalAccountId == row.GetInt("capital_account_id"));
+            Account account = Find(row.GetInt("capital_account_id"));
             char direction = row.GetChar("cash_transfer_direction", ' ');
             double amount = row.GetDouble("occur_balance");
             if (account == null)
@@ -156,7 +161,7 @@ namespace BackOffice
         // 柜台银行信息查询
         private byte[] BankInfo(T2UnPacker row)
         {
-            Account account = _book.FirstOrDefault(a => a.CapitalAccountId == row.GetInt("$capital_account_id"));
+            Account account = Find(row.GetInt("$capital_account_id"));
             if (account == null)
                 return Error("error_no", "$error_info", "No such capital account");
             return Row(("error_no", 0), ("bank_id", account.BankId), ("bank_name", account.BankName), ("bank_account_no", account.BankAccountNo));
@@ -165,7 +170,7 @@ namespace BackOffice
         // 银行资金余额查询
         private byte[] BankBalance(T2UnPacker row)
         {
-            Account account = _book.FirstOrDefault(a => a.CapitalAccountId == row.GetInt("capital_account_id"));
+            Account account = Find(row.GetInt("capital_account_id"));
             if (account == null || row.GetStr("银行代码") != account.BankId || row.GetStr("银行账号") != account.BankAccountNo
                 || row.GetStr("银行账户密码") != account.BankPassword)
                 return Error("error_no", "error_info", "The bank id, account number or bank password does not match the book");
