@@ -110,7 +110,7 @@ namespace BRITEREX.Service.BCOpen
         {
             // Column order here is the wire layout. Each AddField call pairs by position with the
             // AddValue call at the same place in PackRow, not by name.
-            pack.AddFieldInt("fund_account_id");
+            pack.AddFieldInt("company_id");
             pack.AddFieldInt("fund_id");
             pack.AddFieldInt("asset_id");
             pack.AddFieldInt("menu_id_op");

@@ -76,9 +76,10 @@ namespace BackOffice
         // 资金调整
         private byte[] Adjust(T2UnPacker row)
         {
-            Account account = _book.FirstOrDefault(a => a.CapitalAccountId == row.GetInt("capital_account_id") && a.CurrencyNo == row.GetStr("0"));
+            Account account = _book.FirstOrDefault(a => a.CompanyId == row.GetInt("company_id")
+                && a.CapitalAccountId == row.GetInt("capital_account_id") && a.CurrencyNo == row.GetStr("0"));
             if (account == null)
-                return Error("error_no", "error_info", "No such capital account in that currency");
+                return Error("error_no", "error_info", "No such capital account of that company in that currency");
             double amount = row.GetDouble("occur_balance");
             account.CurrentCash += amount;
             account.CashAvailableValue += amount;
