@@ -22,10 +22,9 @@ namespace BRITEREX.Service.BCOpen
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public LSOUTPUT_合作开发财务管理_银行资金余额查询 Call(LSINPUT_合作开发财务管理_银行资金余额查询 input, int companyId = -1)
         {
-            System.Collections.Generic.List<LSOUTPUT_合作开发财务管理_银行资金余额查询> result = base.CallService(input, companyId);
             // Only the first reply row is returned and any others are dropped. An empty result
             // list throws ArgumentOutOfRangeException here instead of returning null.
-            return result[0];
+            return base.CallService(input, companyId)[0];
         }
     }
 }

@@ -19,10 +19,9 @@ namespace BRITEREX.Service.BCOpen
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public LSOUTPUT_合作开发财务管理_银证转账 Call(LSINPUT_合作开发财务管理_银证转账 input, int companyId = -1)
         {
-            System.Collections.Generic.List<LSOUTPUT_合作开发财务管理_银证转账> result = base.CallService(input, companyId);
             // As with the balance query, only the first row is returned, and an empty reply throws
             // instead of returning null.
-            return result[0];
+            return base.CallService(input, companyId)[0];
         }
     }
 }
