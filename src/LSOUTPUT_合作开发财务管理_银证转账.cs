@@ -128,16 +128,14 @@ namespace BRITEREX.Service.BCOpen
 
 		#region 协议组解析处理
 		/// <summary>
-		/// Reads by field name, so column order in the response does not matter. The cast assumes
-		/// the unpacker passed in also implements IT2ResultSet; if it does not, this throws
-		/// InvalidCastException.
+		/// Reads by field name, so column order in the response does not matter.
 		/// </summary>
 		public override void UnpackRow( IT2UnPacker unpack )
         {
-            this._error_no = ( (IT2ResultSet)unpack ).GetInt( "error_no" ); // 消息返回号
-            this._error_info = ( (IT2ResultSet)unpack ).GetStr( "error_info" ); // 返回信息
-            this._error_pathinfo = ( (IT2ResultSet)unpack ).GetStr( "error_pathinfo" ); // 返回信息追踪
-            this._entrust_no = ( (IT2ResultSet)unpack ).GetInt( "entrust_no" ); // 委托编号
+            this._error_no = unpack.GetInt( "error_no" ); // 消息返回号
+            this._error_info = unpack.GetStr( "error_info" ); // 返回信息
+            this._error_pathinfo = unpack.GetStr( "error_pathinfo" ); // 返回信息追踪
+            this._entrust_no = unpack.GetInt( "entrust_no" ); // 委托编号
         }
 		#endregion
 

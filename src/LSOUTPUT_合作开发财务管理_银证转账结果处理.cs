@@ -103,14 +103,13 @@ namespace BRITEREX.Service.BCOpen
 
 		#region 协议组解析处理
 		/// <summary>
-		/// The cast requires the unpacker to implement IT2ResultSet; if it does not, this throws
-		/// InvalidCastException. Fields are read by name, so order is free.
+		/// Fields are read by name, so order is free.
 		/// </summary>
 		public override void UnpackRow( IT2UnPacker unpack )
         {
-            this._error_no = ( (IT2ResultSet)unpack ).GetInt( "error_no" ); // 消息返回号
-            this._error_info = ( (IT2ResultSet)unpack ).GetStr( "error_info" ); // 返回信息
-            this._error_pathinfo = ( (IT2ResultSet)unpack ).GetStr( "error_pathinfo" ); // 返回信息追踪
+            this._error_no = unpack.GetInt( "error_no" ); // 消息返回号
+            this._error_info = unpack.GetStr( "error_info" ); // 返回信息
+            this._error_pathinfo = unpack.GetStr( "error_pathinfo" ); // 返回信息追踪
         }
 		#endregion
 

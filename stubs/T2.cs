@@ -37,12 +37,6 @@ namespace HSUCF.Communication
 
 namespace BRITEREX.T2
 {
-    public interface IT2ResultSet
-    {
-        int GetInt(string name);
-        string GetStr(string name);
-    }
-
     /// <summary>
     /// Values go by position: each AddValue fills the next declared column, then the next row.
     /// </summary>
@@ -109,7 +103,7 @@ namespace BRITEREX.T2
     /// Reads what T2Packer gave. Next() moves to the following row; a column that the row lacks
     /// gives the default.
     /// </summary>
-    public class T2UnPacker : IT2UnPacker, IT2ResultSet
+    public class T2UnPacker : IT2UnPacker
     {
         private readonly Dictionary<string, int> _columns = new();
         private readonly List<object[]> _rows = new();
